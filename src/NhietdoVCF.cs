@@ -32,12 +32,12 @@ namespace GasManagement.Business {
 
             return nhietdo;
         }
-        public static string getLoaixangdau(string laoixangdau)
+        public static string getLoaixangdau(string loaixangdau)
         {
-            string loaidautrongbang = laoixangdau;
+            string loaidautrongbang = loaixangdau;
             // Exact, case-sensitive match; listed categories become "1", any other name comes back
             // unchanged, null included.
-            switch (laoixangdau)
+            switch (loaixangdau)
             {
                 case "Xăng ôtô":
                     loaidautrongbang = "1";
